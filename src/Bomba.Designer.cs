@@ -37,6 +37,7 @@ namespace WindowsApplication1
         [DebuggerStepThrough()]
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(Bomba));
             this.PictureBox1 = new System.Windows.Forms.PictureBox();
             this.PictureBox2 = new System.Windows.Forms.PictureBox();
@@ -48,6 +49,7 @@ namespace WindowsApplication1
             this.Button5 = new System.Windows.Forms.Button();
             this.Button6 = new System.Windows.Forms.Button();
             this.TextBox2 = new System.Windows.Forms.TextBox();
+            this.Timer1 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)this.PictureBox1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.PictureBox2).BeginInit();
             this.SuspendLayout();
@@ -140,6 +142,11 @@ namespace WindowsApplication1
             this.TextBox2.Size = new Size(142, 20);
             this.TextBox2.TabIndex = 9;
             this.TextBox2.Text = "olerama";
+            // 
+            // Timer1
+            // 
+            this.Timer1.Enabled = true;
+            this.Timer1.Interval = 1000;
             // 
             // Bomba
             // 
@@ -341,6 +348,33 @@ namespace WindowsApplication1
             set
             {
                 _TextBox2 = value;
+            }
+        }
+
+        private Timer _Timer1;
+
+        internal virtual Timer Timer1
+        {
+            [DebuggerNonUserCode()]
+            get
+            {
+                return _Timer1;
+            }
+
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
+            set
+            {
+                EventHandler handler = Timer1_Tick;
+                if (_Timer1 != null)
+                {
+                    _Timer1.Tick -= handler;
+                }
+
+                _Timer1 = value;
+                if (_Timer1 != null)
+                {
+                    _Timer1.Tick += handler;
+                }
             }
         }
     }

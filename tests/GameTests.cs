@@ -81,5 +81,18 @@ namespace WindowsApplication1.Tests
             bomba.Button4.PerformClick();
             Assert.NotSame(reward, Application.OpenForms.OfType<Pessego>().Single());
         }
+
+        [Fact]
+        public void TheBombExplodesOnItsOwnTimerTick()
+        {
+            Module1.Relogio = 0;
+            Module1.Tempo = 0;
+            new Bomba().Show();
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (!messages.Contains(Explodiu) && DateTime.Now < deadline)
+                Application.DoEvents();
+            Assert.Contains(Explodiu, messages);
+            Assert.Equal(0, Module1.Tempo);
+        }
     }
 }
