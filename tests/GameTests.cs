@@ -94,5 +94,18 @@ namespace WindowsApplication1.Tests
             Assert.Contains(Explodiu, messages);
             Assert.Equal(0, Module1.Tempo);
         }
+
+        [Fact]
+        public void TheBombCountsDownWhenTheClockMatchesItsTarget()
+        {
+            Module1.Relogio = 15;
+            Module1.Tempo = 5;
+            new Bomba().Show();
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (Module1.Tempo == 5 && !messages.Contains(Explodiu) && DateTime.Now < deadline)
+                Application.DoEvents();
+            Assert.Equal(4, Module1.Tempo);
+            Assert.DoesNotContain(Explodiu, messages);
+        }
     }
 }
