@@ -65,7 +65,7 @@ namespace WindowsApplication1
         {
             // The target is the digit 1 followed by Tempo's digits, read as a number; for example,
             // a Tempo of 5 gives 15.
-            if (Module1.Relogio == Conversions.ToDouble(Conversions.ToString(1) + Conversions.ToString(Module1.Tempo)))
+            if (Module1.Relogio == Conversions.ToDouble("1" + Conversions.ToString(Module1.Tempo)))
             {
                 Module1.Tempo = checked(Module1.Tempo - 1);
             }
