@@ -76,7 +76,7 @@ namespace WindowsApplication1
         }
 
         /// <summary>
-        /// Orange is the right wire. It shows the two messages one after the other and then opens
+        /// Yellow is the right wire. It shows the two messages one after the other and then opens
         /// the reward screen.
         /// </summary>
         private void Button4_Click(object sender, EventArgs e)
