@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -31,13 +30,10 @@ namespace WindowsApplication1
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     {
-                        int NextFreeIndex;
-                        NextFreeIndex = 0;
-                        int index = 0;
-                        int loopTo = __ENCList.Count - 1;
+                        int NextFreeIndex = 0;
                         // Live references slide down in their original order and dead ones are
                         // overwritten; NextFreeIndex ends as the count of live entries.
-                        for (index = 0; index <= loopTo; index++)
+                        for (int index = 0; index < __ENCList.Count; index++)
                         {
                             var wr = __ENCList[index];
                             if (wr.IsAlive)
@@ -55,7 +51,7 @@ namespace WindowsApplication1
                 }
 
                 // Only a weak reference is held, so this list never keeps a closed form alive.
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 

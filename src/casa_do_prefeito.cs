@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -28,13 +27,10 @@ namespace WindowsApplication1
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     {
-                        int NextFreeIndex;
-                        NextFreeIndex = 0;
-                        int index = 0;
-                        int loopTo = __ENCList.Count - 1;
+                        int NextFreeIndex = 0;
                         // Surviving entries are copied forward in order. RemoveRange then drops
                         // the leftover tail.
-                        for (index = 0; index <= loopTo; index++)
+                        for (int index = 0; index < __ENCList.Count; index++)
                         {
                             var wr = __ENCList[index];
                             if (wr.IsAlive)
@@ -53,7 +49,7 @@ namespace WindowsApplication1
 
                 // A weak reference lets a closed form be garbage-collected even while the list
                 // still points to it.
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
